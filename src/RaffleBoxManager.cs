@@ -99,11 +99,11 @@ public class RaffleBoxManager : MonoBehaviour {
 		}
 	  	CheakState();
 		CheakTimeRefresh();
-		UIEventListenerForUGUI.Get(OpenFree).onClick = OnClickFreeBtn;
-		UIEventListenerForUGUI.Get(OpenMecha).onClick = OnClickMechaBtn;
-		UIEventListenerForUGUI.Get(backBtn).onClick = OnBackBtn;
-		UIEventListenerForUGUI.Get(FreeKeyCount).onClick = OnClickFreeKey;
-		UIEventListenerForUGUI.Get(MechaKeyCount).onClick = OnClickMechaKey;
+		PointerEvent.Get(OpenFree).clickCall = OnClickFreeBtn;
+		PointerEvent.Get(OpenMecha).clickCall = OnClickMechaBtn;
+		PointerEvent.Get(backBtn).clickCall = OnBackBtn;
+		PointerEvent.Get(FreeKeyCount).clickCall = OnClickFreeKey;
+		PointerEvent.Get(MechaKeyCount).clickCall = OnClickMechaKey;
 		Refresh();	
 	}
 

@@ -74,7 +74,7 @@ public class RewardChild : MonoBehaviour {
 		{
 			icon.AddComponent<ButtonScale>();
 		}
-		UIEventListenerForUGUI.Get(icon).onClick = OpenReward;
+		PointerEvent.Get(icon).clickCall = OpenReward;
 	}
 
     void OpenReward(GameObject go)

@@ -35,7 +35,7 @@ public class SignController : MonoBehaviour {
 		trans.DOLocalMoveX(trans.localPosition.x + 1350, 0.5f);
 		InitSignBox();
 		CheckSevenDay();
-		UIEventListenerForUGUI.Get(back).onClick = OnClickBack;
+		PointerEvent.Get(back).clickCall = OnClickBack;
 	}
 
 	void OnClickBack(GameObject go)
@@ -112,7 +112,7 @@ public class SignController : MonoBehaviour {
 	{
 		// The click handler is bound whatever the state, so even locked or claimed cells open the
 		// reward dialog.
-		UIEventListenerForUGUI.Get(item.gameObject).onClick = OnClickBtn;
+		PointerEvent.Get(item.gameObject).clickCall = OnClickBtn;
 		Image icon = UITools.RecursiveSearch(item, "Icon").GetComponent<Image>();
 		icon.color = Color.white;
 		switch (signEnum)
@@ -202,7 +202,7 @@ public class SignController : MonoBehaviour {
 
 	void SevenDayEvent(SignType sign)
 	{
-		UIEventListenerForUGUI.Get(ok.gameObject).onClick = OnClickBtn;
+		PointerEvent.Get(ok.gameObject).clickCall = OnClickBtn;
 		switch (sign)
 		{
 			case SignType.NoSign:

@@ -1,0 +1,32 @@
+// Stand-in for UnityEngine.EventSystems: the pointer handler interfaces a tap is sent to.
+namespace UnityEngine.EventSystems
+{
+	public class PointerEventData
+	{
+	}
+
+	public interface IPointerDownHandler
+	{
+		void OnPointerDown(PointerEventData eventData);
+	}
+
+	public interface IPointerUpHandler
+	{
+		void OnPointerUp(PointerEventData eventData);
+	}
+
+	public interface IPointerClickHandler
+	{
+		void OnPointerClick(PointerEventData eventData);
+	}
+
+	public interface IPointerEnterHandler
+	{
+		void OnPointerEnter(PointerEventData eventData);
+	}
+
+	public interface IPointerExitHandler
+	{
+		void OnPointerExit(PointerEventData eventData);
+	}
+}
