@@ -53,7 +53,6 @@ namespace UnityEngine
 		internal readonly IEnumerator routine;
 		internal int wakeFrame;
 		internal float wakeTime;
-		internal bool done;
 
 		internal Coroutine(MonoBehaviour owner, IEnumerator routine)
 		{

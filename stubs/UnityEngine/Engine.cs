@@ -71,7 +71,7 @@ namespace UnityEngine
 			if (go.activeInHierarchy)
 				Walk(go, false);
 			DestroyTree(go);
-			go.transform.Detach();
+			go.transform.Reparent(null);
 		}
 
 		static void DestroyTree(GameObject go)
@@ -92,7 +92,6 @@ namespace UnityEngine
 		{
 			if (!coroutine.routine.MoveNext())
 			{
-				coroutine.done = true;
 				coroutines.Remove(coroutine);
 				return;
 			}
@@ -119,7 +118,7 @@ namespace UnityEngine
 			{
 				if (coroutine.owner.gameObject.destroyed)
 					coroutines.Remove(coroutine);
-				else if (!coroutine.done && frameCount >= coroutine.wakeFrame && Time.time >= coroutine.wakeTime)
+				else if (frameCount >= coroutine.wakeFrame && Time.time >= coroutine.wakeTime)
 					Resume(coroutine);
 			}
 			foreach (Action update in updates.ToArray())

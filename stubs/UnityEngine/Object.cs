@@ -44,7 +44,7 @@ namespace UnityEngine
 					map[component] = copy.Attach((Component)Activator.CreateInstance(component.GetType(), true));
 			}
 			for (int i = 0; i < source.transform.childCount; i++)
-				CloneTree(source.transform.GetChild(i).gameObject, map).transform.SetParent(copy.transform);
+				CloneTree(source.transform.GetChild(i).gameObject, map).transform.Reparent(copy.transform);
 			return copy;
 		}
 

@@ -27,18 +27,18 @@ namespace UnityEngine
 			if (newParent == parentTransform)
 				return;
 			bool was = gameObject.activeInHierarchy;
-			Detach();
-			parentTransform = newParent;
-			if (newParent != null)
-				newParent.children.Add(this);
+			Reparent(newParent);
 			Engine.ActiveChanged(gameObject, was);
 		}
 
-		internal void Detach()
+		// Moves this under newParent without lifecycle calls (Instantiate and Destroy make their own).
+		internal void Reparent(Transform newParent)
 		{
 			if (parentTransform != null)
 				parentTransform.children.Remove(this);
-			parentTransform = null;
+			parentTransform = newParent;
+			if (newParent != null)
+				newParent.children.Add(this);
 		}
 
 		public Transform GetChild(int index)
