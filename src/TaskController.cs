@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 using gamedef;
 
 /// <summary>
@@ -40,6 +41,8 @@ public class TaskController : MonoBehaviour {
 
 	/// <summary>
 	/// One chest per reward row of the tab, copied from the first; spare chests are hidden.
+	/// The chests are shared by both tabs and RewardChild colours the icon only on the achievement
+	/// tab, so each icon starts white again.
 	/// </summary>
 	void ShowTab(TaskState state)
 	{
@@ -50,6 +53,7 @@ public class TaskController : MonoBehaviour {
 			temp.gameObject.name = i.ToString();
 			UITools.AddChild(temp.gameObject, rewards);
 			temp.gameObject.SetActive(true);
+			UITools.RecursiveSearch(temp, "Icon").GetComponent<Image>().color = Color.white;
 			temp.GetComponent<RewardChild>().Show(list[i], state);
 		}
 		for (int i = list.Count; i < rewards.childCount; i++)

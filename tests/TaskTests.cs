@@ -53,5 +53,7 @@ public class TaskTests : GameTest
 		Assert.Equal("<size=30>20/</size><size=25>50</size>", TextOf("Activity/Desc"));
 		Assert.Equal(0.4f, Get<Slider>("Activity/Bar").value, 3);
 		Assert.Equal(Color.gray, Get<Image>("Rewards/0/Icon").color);
+		Tap("DailyTab");
+		Assert.Equal(Color.white, Get<Image>("Rewards/0/Icon").color);
 	}
 }
