@@ -17,7 +17,7 @@ public class ActivityManager : MonoBehaviour {
 		TaskController.ChangeTaskState += ShowActivityChange;
 	}
 
-	void OnDestroy()
+	void OnDisable()
 	{
 		TaskController.ChangeTaskState -= ShowActivityChange;
 	}

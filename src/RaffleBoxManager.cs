@@ -286,8 +286,8 @@ public class RaffleBoxManager : MonoBehaviour {
 			string hours = (nowTime.Hours).ToString().PadLeft(2, '0');
 			string min = (nowTime.Minutes).ToString().PadLeft(2, '0');
 			string sec = (nowTime.Seconds).ToString().PadLeft(2, '0');
-			// Hundredths of a second are shown, padded on the right, so 5 hundredths reads "50".
-			string milsec = ((nowTime.Milliseconds) / 10).ToString().PadRight(2, '0');
+			// Hundredths of a second are shown, padded on the left, so 5 hundredths reads "05".
+			string milsec = ((nowTime.Milliseconds) / 10).ToString().PadLeft(2, '0');
 			timeText.text = hours + ":" + min + ":" + sec + ":" + milsec;
 			// On reaching zero the countdown restarts at a full day, 86400 seconds, and the key
 			// states are reread.

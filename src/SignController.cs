@@ -317,9 +317,10 @@ public class SignController : MonoBehaviour {
 			{
 				ItemDefine itemDef = ItemConfigHelper.Instance.Get(uint.Parse(ids[i]));
 
-				if (itemDef != null) //道具数量增加  //保存数据
+				if (itemDef != null || PropConfigHelper.Instance.Get(uint.Parse(ids[i])) != null || SkillConfigHelper.Instance.Get(uint.Parse(ids[i])) != null) //道具数量增加  //保存数据
 				{
-					// Only items and mechas are stored; IDs that are neither are ignored here.
+					// Items, props and skills are counted as held, as the other rewards are; mechas are
+					// recorded as owned below, and IDs in no table are ignored.
 					SaveDataManager.Instance.SaveItemData(new SaveDataManager.ItemData(uint.Parse(ids[i]), int.Parse(counts[i])));
 				}
 				else

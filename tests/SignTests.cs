@@ -35,6 +35,21 @@ public class SignTests : GameTest
 	}
 
 	[Fact]
+	public void PropAndSkillDaysCreditWhatTheyShow()
+	{
+		SaveSign(3, Yesterday);
+		Open("Sign");
+		Assert.Equal("获得护盾1", TextOf("Panel/Grid/3/Desc"));
+		Tap("Panel/Grid/3");
+		Tap("OK");
+		Assert.Equal(1, PlayerPrefs.GetInt("Item20001"));
+		SaveSign(5, Yesterday);
+		Tap("Panel/Grid/5");
+		Tap("OK");
+		Assert.Equal(1, PlayerPrefs.GetInt("Item60001"));
+	}
+
+	[Fact]
 	public void CheckSignTimeTellsClaimedClaimableAndLockedDays()
 	{
 		List<SignController.SignType> states = new List<SignController.SignType>();

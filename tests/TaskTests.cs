@@ -25,6 +25,19 @@ public class TaskTests : GameTest
 	}
 
 	[Fact]
+	public void APanelTurnedOffAndOnStopsHearingTabsOnceClosed()
+	{
+		Open("Task");
+		Text desc = Get<Text>("Activity/Desc");
+		desc.transform.parent.gameObject.SetActive(false);
+		desc.transform.parent.gameObject.SetActive(true);
+		UIManager.Instance.CloseUI();
+		desc.text = "";
+		TaskController.DispatchChangeTaskState(TaskController.TaskState.DailyTask);
+		Assert.Equal("", desc.text);
+	}
+
+	[Fact]
 	public void ChestsTellNotReachedAndClaimedAndClaimNothingThen()
 	{
 		PlayerPrefs.SetInt("DailyActivity", 45);

@@ -51,10 +51,9 @@ namespace UnityEngine
 				Walk(go, !was);
 		}
 
+		// go itself has just turned on or off; of its children, only the active ones follow.
 		static void Walk(GameObject go, bool enable)
 		{
-			if (!go.activeSelf)
-				return;
 			foreach (MonoBehaviour behaviour in go.GetComponents<MonoBehaviour>())
 			{
 				if (enable)
@@ -63,7 +62,8 @@ namespace UnityEngine
 					Call(behaviour, "OnDisable");
 			}
 			for (int i = 0; i < go.transform.childCount; i++)
-				Walk(go.transform.GetChild(i).gameObject, enable);
+				if (go.transform.GetChild(i).gameObject.activeSelf)
+					Walk(go.transform.GetChild(i).gameObject, enable);
 		}
 
 		internal static void Destroy(GameObject go)
