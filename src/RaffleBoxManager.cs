@@ -18,7 +18,7 @@ public class RaffleBoxManager : MonoBehaviour {
 	Text timeText;
 	Text lastMechaOpenCount;
 	Text lastFreeOpenCount;
-	int Freest1, Freest2, Mechast1, Mechast2;
+	int FreePropWeight, FreeItemWeight, MechaPropWeight, MechaItemWeight;
 	Animator jinBox;
 	Animator yinBox;
 	GameObject panel;
@@ -61,18 +61,18 @@ public class RaffleBoxManager : MonoBehaviour {
 	{
 		LocalModel.Instance.SetUIToScreen(transform.FindChild("Left"),-40f,0f,0f);
 		LocalModel.Instance.SetUIToScreen(transform.FindChild("Right"), -40f, 0f, 0f);
-		Transform NavgationTransform = UITools.RecursiveSearch(transform, "Navgation").transform;
+		Transform navigation = UITools.RecursiveSearch(transform, "Navgation");
 		transform.FindChild("Left").DOLocalMoveX(-283f, 0.5f);
 		transform.FindChild("Right").DOLocalMoveX(283f, 0.5f);
-		NavgationTransform.DOLocalMoveY((NavgationTransform.localPosition.y - 62f), 0.5f);
+		navigation.DOLocalMoveY((navigation.localPosition.y - 62f), 0.5f);
 		// Subscribing to the static event must be matched by the removal in OnDestroy, or a
 		// destroyed screen would still be called.
-		RefreshUI += CheakState;
+		RefreshUI += CheckState;
 		init();
 	}
 	void OnDestroy()
 	{
-		RefreshUI -= CheakState;
+		RefreshUI -= CheckState;
 	}
 
 	/// <summary>
@@ -83,22 +83,22 @@ public class RaffleBoxManager : MonoBehaviour {
 	{
 		foreach(PropDefine prop in ConfigLoader.Config.Prop.Property)
 		{
-			Freest1 += int.Parse(prop.FreeBoxProb);
+			FreePropWeight += int.Parse(prop.FreeBoxProb);
 		}
 		foreach(ItemDefine item in ConfigLoader.Config.Item.Property)
 		{
-			Freest2 += int.Parse(item.FreeBoxProb);
+			FreeItemWeight += int.Parse(item.FreeBoxProb);
 		}
 		foreach (PropDefine prop in ConfigLoader.Config.Prop.Property)
 		{
-			Mechast1 += int.Parse(prop.MechaBoxProb);
+			MechaPropWeight += int.Parse(prop.MechaBoxProb);
 		}
 		foreach (ItemDefine item in ConfigLoader.Config.Item.Property)
 		{
-			Mechast2 += int.Parse(item.MechaBoxProb);
+			MechaItemWeight += int.Parse(item.MechaBoxProb);
 		}
-	  	CheakState();
-		CheakTimeRefresh();
+	  	CheckState();
+		CheckTimeRefresh();
 		PointerEvent.Get(OpenFree).clickCall = OnClickFreeBtn;
 		PointerEvent.Get(OpenMecha).clickCall = OnClickMechaBtn;
 		PointerEvent.Get(backBtn).clickCall = OnBackBtn;
@@ -120,11 +120,11 @@ public class RaffleBoxManager : MonoBehaviour {
 		if(FreeKeyState == KeyState.BuyKey)
 		{
 			BaseSingleton<UIManager>.Instance.OpenUI("BuyItem",new object[]{new BuyItem.ToCommitData("30001",BuyItem.DataType.ItemType)},false,false);
-			CheakState();
+			CheckState();
 		}
 		else{
 			// The daily open count gates opening, separate from the key stock checked in
-			// CheakState.
+			// CheckState.
 			int count = BaseSingleton<SaveDataManager>.Instance.Get<int>("FreeBoxOpenCount");
 			if(count > 0 ){
 				yinBox.SetTrigger("opening");
@@ -154,12 +154,12 @@ public class RaffleBoxManager : MonoBehaviour {
 		// The 3.5-second wait lets the opening animation play before the reward dialog appears.
 		yield return new WaitForSeconds(3.5f);
 		BaseSingleton<UIManager>.Instance.OpenUI("RewardDialog",new object[]{RewardDialogManager.RewardType.Box,RewardState.CanGet,itemData,false},false,false);
-		RewardDialogManager RDMScript = BaseSingleton<UIManager>.Instance.GetCurrentUI().GetComponent<RewardDialogManager>();
-		RDMScript.okCall = () => {
+		RewardDialogManager dialog = BaseSingleton<UIManager>.Instance.GetCurrentUI().GetComponent<RewardDialogManager>();
+		dialog.okCall = () => {
 			yinBox.SetTrigger("close");
 			OpenFree.GetComponent<Image>().raycastTarget = true;
 			Refresh();
-			CheakState();
+			CheckState();
 		};
 		yield return new WaitForSeconds(2f);
 		// The blocking panel stays up for 2 seconds after the dialog opens.
@@ -172,7 +172,7 @@ public class RaffleBoxManager : MonoBehaviour {
 		if(MechaKeyState == KeyState.BuyKey)
 		{
 			BaseSingleton<UIManager>.Instance.OpenUI("BuyItem",new object[]{new BuyItem.ToCommitData("30002",BuyItem.DataType.ItemType)},false,false);
-			CheakState();
+			CheckState();
 		}
 		else{
 			int count = BaseSingleton<SaveDataManager>.Instance.Get<int>("MechaBoxOpenCount");
@@ -201,12 +201,12 @@ public class RaffleBoxManager : MonoBehaviour {
 		yield return new WaitForSeconds(3.5f);
 		// This passes one fewer argument than the free-box dialog, which adds a trailing false.
 		BaseSingleton<UIManager>.Instance.OpenUI("RewardDialog",new object[]{RewardDialogManager.RewardType.Box, RewardState.CanGet, itemData},false,false);
-		RewardDialogManager RDMScript = BaseSingleton<UIManager>.Instance.GetCurrentUI().GetComponent<RewardDialogManager>();
-		RDMScript.okCall = () => {
+		RewardDialogManager dialog = BaseSingleton<UIManager>.Instance.GetCurrentUI().GetComponent<RewardDialogManager>();
+		dialog.okCall = () => {
 			jinBox.SetTrigger("close");
 			OpenMecha.GetComponent<Image>().raycastTarget = true;
 			Refresh();
-			CheakState();
+			CheckState();
 		};
 		yield return new WaitForSeconds(2f);
 		panel.SetActive(false);
@@ -216,7 +216,7 @@ public class RaffleBoxManager : MonoBehaviour {
 	/// The first run writes zero keys for both box types; later runs derive each state from the
 	/// stored key count, where at least one key allows opening.
 	/// </summary>
-	void CheakState()
+	void CheckState()
 	{
 		if(PlayerPrefs.HasKey("Freekey") == false)
 		{
@@ -253,7 +253,7 @@ public class RaffleBoxManager : MonoBehaviour {
 		Refresh();
 	}
 
-	void CheakTimeRefresh()
+	void CheckTimeRefresh()
 	{
 	    if (PlayerPrefs.HasKey("BuykeyTime"))
 	    {
@@ -295,7 +295,7 @@ public class RaffleBoxManager : MonoBehaviour {
 			{
 				totalTime = 86400;
 				BaseSingleton<TimeController>.Instance.RefreshTime();
-				CheakState();
+				CheckState();
 			}
 			yield return null;
 		}
@@ -367,15 +367,15 @@ public class RaffleBoxManager : MonoBehaviour {
 
  		// Random.Range with int arguments excludes the upper bound, so one to five draws are made
  		// per opening.
- 		int Num = UnityEngine.Random.Range(1,6);
-		for(int j = 0; j < Num; j++)
+ 		int drawCount = UnityEngine.Random.Range(1,6);
+		for(int j = 0; j < drawCount; j++)
 		{
-			// The roll spans the combined free-box weight of items and props, so it falls in [0,
-			// Freest1 + Freest2), with Random.value at exactly 1 giving the total itself. Items
-			// are walked first, then props, each subtracting its weight. Example: item weights 10
-			// and 20, prop weight 70 give total 100; a roll of 25 misses the first item (25 >= 10,
-			// leaving 15) and lands on the second (15 < 20).
-			int roll = (int)((float)(Freest1 + Freest2) * UnityEngine.Random.value);
+			// The roll spans the combined free-box weight of items and props, so it falls in
+			// [0, FreePropWeight + FreeItemWeight), with Random.value at exactly 1 giving the total
+			// itself. Items are walked first, then props, each subtracting its weight. Example: item
+			// weights 10 and 20, prop weight 70 give total 100; a roll of 25 misses the first item
+			// (25 >= 10, leaving 15) and lands on the second (15 < 20).
+			int roll = (int)((FreePropWeight + FreeItemWeight) * UnityEngine.Random.value);
 			bool picked = false;
 			foreach (ItemDefine item in ConfigLoader.Config.Item.Property)
 			{
@@ -415,11 +415,11 @@ public class RaffleBoxManager : MonoBehaviour {
 	string MechaBoxProb() //随机一个物品返回物品
 	{
 		string itemData = string.Empty;		//itemData id/count|id/count|id/count
- 		int Num = UnityEngine.Random.Range(1,6);
-		for(int j = 0; j < Num; j++)
+ 		int drawCount = UnityEngine.Random.Range(1,6);
+		for(int j = 0; j < drawCount; j++)
 		{
 			// Same weighted walk as the free box, but over the mecha-box weights summed in init.
-			int roll = (int)((float)(Mechast1 + Mechast2) * UnityEngine.Random.value);
+			int roll = (int)((MechaPropWeight + MechaItemWeight) * UnityEngine.Random.value);
 			bool picked = false;
 			foreach (ItemDefine item in ConfigLoader.Config.Item.Property)
 			{
@@ -464,7 +464,7 @@ public class RaffleBoxManager : MonoBehaviour {
 	/// </summary>
 	string MergeItem(string itemData, uint ID, string count)
 	{
-		bool mark = false;
+		bool found = false;
 		string merged = string.Empty;
 		string[] entries = itemData.Split('|');
 		for (int i = 0; i < entries.Length; i++)
@@ -476,7 +476,7 @@ public class RaffleBoxManager : MonoBehaviour {
 				// after the key and daily count have already been spent.
 				parts[1] = (int.Parse(parts[1]) + int.Parse(count)).ToString();
 				entries[i] = parts[0] + "/" + parts[1];
-				mark = true;
+				found = true;
 			}
 			if (i != 0)
 			{
@@ -484,7 +484,7 @@ public class RaffleBoxManager : MonoBehaviour {
 			}
 			merged += entries[i];
 		}
-		if (mark == false)
+		if (found == false)
 		{
 			if (merged != string.Empty)
 			{
@@ -500,11 +500,11 @@ public class RaffleBoxManager : MonoBehaviour {
 	/// </summary>
 	public Sprite GetSprite(string iconName)
 	{
-		foreach (Sprite _icon in icon)
+		foreach (Sprite sprite in icon)
 		{
-			if (_icon.name == iconName)
+			if (sprite.name == iconName)
 			{
-				return _icon;
+				return sprite;
 			}
 		}
 		return null;

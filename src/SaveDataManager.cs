@@ -71,7 +71,7 @@ public class SaveDataManager : BaseSingleton<SaveDataManager> {
 	}
 
 	/// <summary>
-	/// The box keys 30001 and 30002 are kept where RaffleBoxManager.CheakState looks for them.
+	/// The box keys 30001 and 30002 are kept where RaffleBoxManager.CheckState looks for them.
 	/// </summary>
 	string ItemKey(uint id)
 	{
