@@ -49,8 +49,7 @@ public class ActivityManager : MonoBehaviour {
 		desc.text = string.Format("<size=30>{0}/</size><size=25>{1}</size>", val, list[list.Count - 1].TargetValue);
 		// With val 60 and target 100 the bar shows 0.6; values above target are clamped by the
 		// Slider.
-		float barVal = (float)val / list[list.Count - 1].TargetValue;
-		bar.value = barVal;
+		bar.value = (float)val / list[list.Count - 1].TargetValue;
 	}
 
 
@@ -59,7 +58,7 @@ public class ActivityManager : MonoBehaviour {
 		List<DailyTaskDefine> list = DailyTaskConfigHelper.Instance.GetDailyRewardList(RewardType.Achievement);
 		int val = SaveDataManager.Instance.Get<int>("AchievementActivity");
 		desc.gameObject.SetActive(true);
-		int temp = 0;
+		int target = 0;
 		for (int i = 0; i < list.Count; i++)
 		{
 			SaveDataManager.DailyData data = SaveDataManager.Instance.GetDailyData(list[i].ID);
@@ -67,18 +66,17 @@ public class ActivityManager : MonoBehaviour {
 			{
 				// The target is the first reward whose record is missing or unclaimed, so the bar
 				// measures toward the next chest.
-				temp = list[i].TargetValue;
+				target = list[i].TargetValue;
 				break;
 			}
 		}
 		// All claimed: fall back to the last target so the division below never uses 0, unless
 		// that TargetValue is itself 0.
-		if (temp == 0)
+		if (target == 0)
 		{
-			temp = list[list.Count - 1].TargetValue;
+			target = list[list.Count - 1].TargetValue;
 		}
-		desc.text = string.Format("<size=30>{0}/</size><size=25>{1}</size>", val, temp);
-		float barVal = (float)val / temp;
-		bar.value = barVal;
+		desc.text = string.Format("<size=30>{0}/</size><size=25>{1}</size>", val, target);
+		bar.value = (float)val / target;
 	}
 }

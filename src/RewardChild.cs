@@ -81,24 +81,24 @@ public class RewardChild : MonoBehaviour {
     {
         string[] idArr = dailyDef.RewardIDs.Split('/');
         string[] countArr = dailyDef.RewardCount.Split('/');
-        string str = string.Empty;
+        string rewards = string.Empty;
         for (int i = 0; i < idArr.Length; i++)
         {
             if (i != 0)
-                str += "|";
-            str += idArr[i] + "/" + countArr[i];
+                rewards += "|";
+            rewards += idArr[i] + "/" + countArr[i];
         }
         AudioManager.Instance.PlaySound(AudioManager.Type.OpenBox);
-        UIManager.Instance.OpenUI("RewardDialog", new object[] { RewardDialogManager.RewardType.Activity, rewardState, str }, false, false);
-        RewardDialogManager ins = UIManager.Instance.GetCurrentUI().GetComponent<RewardDialogManager>();
-        ins.okCall = () =>
+        UIManager.Instance.OpenUI("RewardDialog", new object[] { RewardDialogManager.RewardType.Activity, rewardState, rewards }, false, false);
+        RewardDialogManager dialog = UIManager.Instance.GetCurrentUI().GetComponent<RewardDialogManager>();
+        dialog.okCall = () =>
         {
             // Mark claimed, notify listeners so the bar updates, redraw this chest, then clear
             // okCall so the dialog cannot claim twice.
             SaveDataManager.Instance.SaveDailyData(new SaveDataManager.DailyData(dailyDef.ID, DailyTaskState.Claimed));
             TaskController.DispatchChangeTaskState(currentState);
             Show(dailyDef, currentState);
-            ins.okCall = null;
+            dialog.okCall = null;
         };
     }
 }

@@ -45,11 +45,11 @@ public class RewardDialogManager : MonoBehaviour, IUIArgs {
 		for (int i = 0; i < entries.Length; i++)
 		{
 			string[] parts = entries[i].Split('/');
-			Transform temp = UITools.GetChildInstantiate(i, grid);
-			temp.gameObject.name = i.ToString();
-			UITools.AddChild(temp.gameObject, grid);
-			UITools.RecursiveSearch(temp, "Name").GetComponent<Text>().text = GetName(uint.Parse(parts[0]));
-			UITools.RecursiveSearch(temp, "Count").GetComponent<Text>().text = parts[1];
+			Transform cell = UITools.GetChildInstantiate(i, grid);
+			cell.gameObject.name = i.ToString();
+			UITools.AddChild(cell.gameObject, grid);
+			UITools.RecursiveSearch(cell, "Name").GetComponent<Text>().text = GetName(uint.Parse(parts[0]));
+			UITools.RecursiveSearch(cell, "Count").GetComponent<Text>().text = parts[1];
 		}
 		UITools.RecursiveSearch(transform, "State").GetComponent<Text>().text = state.ToString();
 	}

@@ -30,9 +30,9 @@ public class SignController : MonoBehaviour {
 	void Start () {
 		LocalModel.Instance.SetUIToScreen(grid, 20, 0, 0);
 		LocalModel.Instance.SetUIToScreen(UITools.RecursiveSearch(this.transform, "Seven"), 20, 0, 0);
-		Transform trans = grid.parent.transform;
+		Transform panel = grid.parent;
 		// Panel slides in 1350 units along x over half a second on open.
-		trans.DOLocalMoveX(trans.localPosition.x + 1350, 0.5f);
+		panel.DOLocalMoveX(panel.localPosition.x + 1350, 0.5f);
 		InitSignBox();
 		CheckSevenDay();
 		PointerEvent.Get(back).clickCall = OnClickBack;
@@ -48,62 +48,62 @@ public class SignController : MonoBehaviour {
 		// Only days 0..5 are built here; day index 6 is the OK button, set up by CheckSevenDay.
 		for (int i = 0; i < 6; i++)
 		{
-			Transform temp = UITools.GetChildInstantiate(i, grid);
+			Transform cell = UITools.GetChildInstantiate(i, grid);
 			// The cell name is its day index; OnClickBtn parses it back, so renaming cells breaks
 			// clicks.
-			temp.gameObject.name = i.ToString();
-			UITools.AddChild(temp.gameObject, grid);
-			Text desc = UITools.RecursiveSearch(temp.transform, "Desc").GetComponent<Text>();
-			Text count = UITools.RecursiveSearch(temp.transform, "Count").GetComponent<Text>();
-			Image icon = UITools.RecursiveSearch(temp.transform, "Icon").GetComponent<Image>();
-			Text day = UITools.RecursiveSearch(temp.transform, "Day").GetComponent<Text>();
+			cell.gameObject.name = i.ToString();
+			UITools.AddChild(cell.gameObject, grid);
+			Text desc = UITools.RecursiveSearch(cell, "Desc").GetComponent<Text>();
+			Text count = UITools.RecursiveSearch(cell, "Count").GetComponent<Text>();
+			Image icon = UITools.RecursiveSearch(cell, "Icon").GetComponent<Image>();
+			Text day = UITools.RecursiveSearch(cell, "Day").GetComponent<Text>();
 			// Config IDs are 10001 + day index, so day 0 reads 10001 and day 5 reads 10006.
 			SignDefine def = SignConfigHelper.Instance.Get((uint)(10001 + i));
-			string[] ss= def.RewardIDs.Split('/');
-			string[] ss1=def.RewardCounts.Split('/');
-			string s = "获得";
+			string[] rewardIds = def.RewardIDs.Split('/');
+			string[] rewardCounts = def.RewardCounts.Split('/');
+			string label = "获得";
 			// The label uses only the first reward ID, tried as item, prop, mecha then skill; an
 			// unknown ID leaves just the prefix and count.
-			ItemDefine itemDef = ItemConfigHelper.Instance.Get(uint.Parse(ss[0]));
+			ItemDefine itemDef = ItemConfigHelper.Instance.Get(uint.Parse(rewardIds[0]));
 			if (itemDef != null)
 			{
-				s += itemDef.Name;
+				label += itemDef.Name;
 			}
 			else
 			{
-				PropDefine propDef = PropConfigHelper.Instance.Get(uint.Parse(ss[0]));
+				PropDefine propDef = PropConfigHelper.Instance.Get(uint.Parse(rewardIds[0]));
 				if (propDef != null)
 				{
-					s += propDef.Name;
+					label += propDef.Name;
 				}
 				else
 				{
-					MechaDefine mechaDef = MechaConfigHelper.Instance.Get(uint.Parse(ss[0]));
+					MechaDefine mechaDef = MechaConfigHelper.Instance.Get(uint.Parse(rewardIds[0]));
 					if (mechaDef != null)
 					{
-						s += mechaDef.Name;
+						label += mechaDef.Name;
 					}
 					else
 					{
-						SkillDefine skillDef = SkillConfigHelper.Instance.Get(uint.Parse(ss[0]));
+						SkillDefine skillDef = SkillConfigHelper.Instance.Get(uint.Parse(rewardIds[0]));
 						if (skillDef != null)
 						{
-							s += skillDef.Name;
+							label += skillDef.Name;
 						}
 					}
 				}
 			}
-			s += ss1[0];
-			desc.text = s;
+			label += rewardCounts[0];
+			desc.text = label;
 			day.text = def.DayName;
-			count.text = ss1[0];
+			count.text = rewardCounts[0];
 			icon.sprite = GetSprite(def.Icon);
 			icon.SetNativeSize();
 
-			// The state callback captures this iteration's temp, so each cell gets its own state.
+			// The state callback captures this iteration's cell, so each cell gets its own state.
 			TimeController.Instance.CheckSignTime(i, (SignType p) =>
 			{
-				CheckSign(temp, p);
+				CheckSign(cell, p);
 			});
 		}
 	}
@@ -139,8 +139,8 @@ public class SignController : MonoBehaviour {
 		Image icon = UITools.RecursiveSearch(trans, "Icon").GetComponent<Image>();
 		icon.color = Color.gray;
 		Get.SetActive(false);
-		Desc.gameObject.SetActive(true);
-		Tag.gameObject.SetActive(true);
+		Desc.SetActive(true);
+		Tag.SetActive(true);
 	}
 
 	void ShowSign(Transform trans)
@@ -149,8 +149,8 @@ public class SignController : MonoBehaviour {
 		GameObject Desc = UITools.RecursiveSearch(trans, "Desc").gameObject;
 		GameObject Tag = UITools.RecursiveSearch(trans, "Tag").gameObject;
 		Get.SetActive(true);
-		Desc.gameObject.SetActive(false);
-		Tag.gameObject.SetActive(false);
+		Desc.SetActive(false);
+		Tag.SetActive(false);
 	}
 
 	void GetReward(GameObject go)
@@ -169,7 +169,7 @@ public class SignController : MonoBehaviour {
 		Transform tag = UITools.RecursiveSearch(go.transform, "Tag");
 		// Tag pops in from double size back to 1 over 0.3 s.
 		tag.localScale *= 2;
-		Tween tweenIt = tag.DOScale(1, 0.3f); tweenIt.SetAutoKill(true);
+		tag.DOScale(1, 0.3f).SetAutoKill(true);
 	}
 
 	void GetSevenReward(GameObject go)
@@ -177,7 +177,7 @@ public class SignController : MonoBehaviour {
 		// The seventh-day claim sets SignDay to 7 outright rather than incrementing.
 		SaveDataManager.Instance.Save<int>(7, "SignDay");
 		SaveDataManager.Instance.Save<string>(System.DateTime.Now.ToString(), "SignDate");
-		SignDefine def = SignConfigHelper.Instance.Get((uint)(10007));
+		SignDefine def = SignConfigHelper.Instance.Get(10007);
 		SaveData(def);
 		CheckSevenDay();
 	}
@@ -188,8 +188,8 @@ public class SignController : MonoBehaviour {
 		GameObject Desc = UITools.RecursiveSearch(trans, "Desc").gameObject;
 		GameObject Tag = UITools.RecursiveSearch(trans, "Tag").gameObject;
 		Get.SetActive(false);
-		Desc.gameObject.SetActive(true);
-		Tag.gameObject.SetActive(false);
+		Desc.SetActive(true);
+		Tag.SetActive(false);
 	}
 
 	void CheckSevenDay()
@@ -208,14 +208,14 @@ public class SignController : MonoBehaviour {
 			case SignType.NoSign:
 				ok.gameObject.SetActive(true);
 				ok.GetComponent<Image>().color = Color.white;
-				ok.transform.GetChild(0).GetComponent<Image>().color = Color.white;
+				ok.GetChild(0).GetComponent<Image>().color = Color.white;
 				hasGet.SetActive(false);
 				sevenTag.SetActive(false);
 				break;
 			case SignType.CanSign:
 				ok.gameObject.SetActive(true);
 				ok.GetComponent<Image>().color = Color.white;
-				ok.transform.GetChild(0).GetComponent<Image>().color = Color.white;
+				ok.GetChild(0).GetComponent<Image>().color = Color.white;
 				hasGet.SetActive(false);
 				sevenTag.SetActive(false);
 				break;
@@ -227,7 +227,7 @@ public class SignController : MonoBehaviour {
 			case SignType.None:
 				ok.gameObject.SetActive(true);
 				ok.GetComponent<Image>().color = Color.white;
-				ok.transform.GetChild(0).GetComponent<Image>().color = Color.white;
+				ok.GetChild(0).GetComponent<Image>().color = Color.white;
 				hasGet.SetActive(false);
 				sevenTag.SetActive(false);
 				break;
@@ -265,20 +265,20 @@ public class SignController : MonoBehaviour {
 			}
 		});
 		SignDefine def = SignConfigHelper.Instance.Get((uint)(10001 + index));
-		string[] ss = def.RewardIDs.Split('/');
-		string[] ss2=def.RewardCounts.Split('/');
-		string s = string.Empty;
+		string[] rewardIds = def.RewardIDs.Split('/');
+		string[] rewardCounts = def.RewardCounts.Split('/');
+		string rewards = string.Empty;
 		// Builds "id/count|id/count"; RewardCounts needs at least as many entries as RewardIDs or
-		// ss2[i] throws.
-		for (int i = 0; i < ss.Length; i++)
+		// rewardCounts[i] throws.
+		for (int i = 0; i < rewardIds.Length; i++)
 		{
 			if (i != 0)
-				s += '|';
-			s += ss[i] + "/" + ss2[i];
+				rewards += '|';
+			rewards += rewardIds[i] + "/" + rewardCounts[i];
 		}
-		UIManager.Instance.OpenUI("RewardDialog", new object[] { RewardDialogManager.RewardType.Sign, rewardState, s }, false, false);
-		RewardDialogManager ins = UIManager.Instance.GetCurrentUI().GetComponent<RewardDialogManager>();
-		ins.okCall = () =>
+		UIManager.Instance.OpenUI("RewardDialog", new object[] { RewardDialogManager.RewardType.Sign, rewardState, rewards }, false, false);
+		RewardDialogManager dialog = UIManager.Instance.GetCurrentUI().GetComponent<RewardDialogManager>();
+		dialog.okCall = () =>
 		{
 			// go is captured, so the OK button claims the seventh reward and any other cell claims
 			// the next SignDay.

@@ -49,12 +49,12 @@ public class TaskController : MonoBehaviour {
 		List<DailyTaskDefine> list = DailyTaskConfigHelper.Instance.GetDailyRewardList(state == TaskState.DailyTask ? RewardType.Activity : RewardType.Achievement);
 		for (int i = 0; i < list.Count; i++)
 		{
-			Transform temp = UITools.GetChildInstantiate(i, rewards);
-			temp.gameObject.name = i.ToString();
-			UITools.AddChild(temp.gameObject, rewards);
-			temp.gameObject.SetActive(true);
-			UITools.RecursiveSearch(temp, "Icon").GetComponent<Image>().color = Color.white;
-			temp.GetComponent<RewardChild>().Show(list[i], state);
+			Transform chest = UITools.GetChildInstantiate(i, rewards);
+			chest.gameObject.name = i.ToString();
+			UITools.AddChild(chest.gameObject, rewards);
+			chest.gameObject.SetActive(true);
+			UITools.RecursiveSearch(chest, "Icon").GetComponent<Image>().color = Color.white;
+			chest.GetComponent<RewardChild>().Show(list[i], state);
 		}
 		for (int i = list.Count; i < rewards.childCount; i++)
 		{
